@@ -879,6 +879,7 @@ namespace TeltaTro.MiPro.LibraryServices
                         InsertRecordRequest insertRecordRequest = new InsertRecordRequest();
                         insertRecordRequest.path = Path;
                         insertRecordRequest.id = "r2";
+                        insertRecordRequest.Record = new Record();
                         insertRecordRequest.Record.Any = recordXml;
                         LibraryService.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(_LibraryServicePrefs.LibSvcRequestTimeOut);
                         InsertRecordResponse response = LibraryService.insertRecord(insertRecordRequest);
