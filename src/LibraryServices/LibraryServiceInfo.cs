@@ -405,10 +405,12 @@ namespace TeltaTro.MiPro.LibraryServices
                 // server answers with a non-empty version.
                 if (string.IsNullOrEmpty(_version))
                 {
-                    // This must run before UpdateLibraryServiceSpecificAttributes, because both
-                    // the editing flag and the product version are derived from _version.
-                    CheckGetCapabilities(ref _version);
-                    UpdateLibraryServiceSpecificAttributes();
+                    // The attributes are derived from _version, so they are updated only when the
+                    // server answered one; otherwise CalculateProductVersion would read Version again.
+                    if (CheckGetCapabilities(ref _version))
+                    {
+                        UpdateLibraryServiceSpecificAttributes();
+                    }
                 }
                 return _version;
             }
@@ -422,10 +424,11 @@ namespace TeltaTro.MiPro.LibraryServices
                 if (string.IsNullOrEmpty(_ProductVersion))
                 {
                     // The cache test is on _ProductVersion, but _version is the value refreshed.
-                    // CalculateProductVersion then reads Version, which queries again only if
-                    // _version is still empty.
-                    CheckGetCapabilities(ref _version);
-                    this.UpdateLibraryServiceSpecificAttributes();
+                    // The attributes are updated only when the server answered a version.
+                    if (CheckGetCapabilities(ref _version))
+                    {
+                        this.UpdateLibraryServiceSpecificAttributes();
+                    }
                 }
                 return this._ProductVersion;
             }
@@ -925,12 +928,6 @@ namespace TeltaTro.MiPro.LibraryServices
                             updateRecordRequest.Record = new Record();
                             if (updateRecordRequest.Record != null)
                             {
-                                // Availability is marked before the update call, so it is set even
-                                // if updateRecord then fails.
-                                if (this.LibraryServicePrefs.LibSvcAvailabilityMode == AvailabilityMode.UNKNOWN)
-                                {
-                                    this.LibraryServicePrefs.LibSvcAvailabilityMode = AvailabilityMode.AVAILABLE;
-                                }
                                 XmlDocument recordXml = new XmlDocument();
                                 // With no resolver, LoadXml does not fetch external DTDs or
                                 // entities referenced by the record text.
@@ -939,6 +936,10 @@ namespace TeltaTro.MiPro.LibraryServices
                                 updateRecordRequest.Record.Any = recordXml.DocumentElement;
                                 LibraryService.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(_LibraryServicePrefs.LibSvcRequestTimeOut);
                                 UpdateRecordResponse response = LibraryService.updateRecord(updateRecordRequest);
+                                if (this.LibraryServicePrefs.LibSvcAvailabilityMode == AvailabilityMode.UNKNOWN)
+                                {
+                                    this.LibraryServicePrefs.LibSvcAvailabilityMode = AvailabilityMode.AVAILABLE;
+                                }
                                 bRet = response.Status;
                             }
                         }
@@ -1032,9 +1033,9 @@ namespace TeltaTro.MiPro.LibraryServices
                     strPath.Append('/');
                 }
 
-                // Drops one trailing slash unless it is the only slash. For example
-                // "test\\Tables\\" becomes "/test/Tables", and "Tables/" becomes "/Tables".
-                if(lastIndex == (length - 1) && firstIndex != lastIndex)
+                // Drops one trailing slash. For example "test\\Tables\\" becomes "/test/Tables",
+                // and "Tables/" becomes "/Tables".
+                if(lastIndex == (length - 1))
                 {
                     strPath.Append(LibPath.Substring(0, length - 1));
                 }
@@ -1179,15 +1180,9 @@ namespace TeltaTro.MiPro.LibraryServices
             bool bRet = false;
             try
             {
-                int iInsertedRecordsCount = 0;
-                int iUpdatedRecordsCount = 0;
-                int iSkippedRecordsCount = 0;
-
-                // The counts here are local. InsertedRecords, UpdatedRecords and SkippedRecords
-                // keep their values from the last synchronous upload.
-                bRet = LibraryService.EnduploadData(iAsyncResult, out iInsertedRecordsCount, out iUpdatedRecordsCount, out iSkippedRecordsCount);
+                bRet = LibraryService.EnduploadData(iAsyncResult, out _InsertedRecords, out _UpdatedRecords, out _SkippedRecords);
                 // As with UploadData, zero inserted records turns a reported success into false.
-                if (iInsertedRecordsCount < 1)
+                if (_InsertedRecords < 1)
                 {
                     //_Insert records count will be 0 when no tabs are updated
                     bRet = false;
@@ -1338,8 +1333,6 @@ namespace TeltaTro.MiPro.LibraryServices
             {
                 try
                 {
-                    // A failure here returns false without calling OnException, so Exception and
-                    // the callback are not updated.
                     UpdateRecordByIdResponse response = LibraryService.EndupdateRecordById(iAsyncResult);
 
                     if (response != null)
@@ -1347,9 +1340,14 @@ namespace TeltaTro.MiPro.LibraryServices
                         bRet = response.Status;
                     }
                 }
-                catch (System.Exception)
+                catch (System.Exception exception)
                 {
                     iAsyncResult = null;
+                    OnException(exception);
+                    if (LibraryService.State == CommunicationState.Faulted)
+                    {
+                        CloseLibraryServiceClient();
+                    }
                 }
             }
 

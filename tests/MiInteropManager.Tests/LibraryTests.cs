@@ -65,6 +65,29 @@ namespace MiInteropManager.Tests
         }
 
         [Fact]
+        public void GetLibraryDetails_DropsALoneTrailingSlash()
+        {
+            using (StubService service = new StubService())
+            {
+                File.WriteAllText(Path.Combine(service.Folder, "Tables", "rivers.tab"), "!table");
+                Assert.Equal("rivers.tab", Names(service.Client().GetLibraryDetails("Tables/")));
+            }
+        }
+
+        [Fact]
+        public void EndUploadData_KeepsThisUploadsCounts()
+        {
+            using (StubService service = new StubService())
+            {
+                LibraryServiceInfo library = service.Client();
+                Assert.True(library.UploadData(service.Zip("roads.tab", "!table"), "/Tables"));
+                IAsyncResult upload = library.BeginUploadData(service.Zip("roads.tab", "!changed"), "/Tables", null, null);
+                Assert.False(library.EndUploadData(upload));
+                Assert.Equal(new[] { 0, 1, 0 }, new[] { library.InsertedRecords, library.UpdatedRecords, library.SkippedRecords });
+            }
+        }
+
+        [Fact]
         public void UploadData_ToAReadOnlyLocationFails()
         {
             using (StubService service = new StubService())

@@ -120,5 +120,25 @@ namespace MiInteropManager.Tests
                 Assert.False(library.CanEditMetadata(Guid.NewGuid().ToString()));
             }
         }
+
+        [Fact]
+        public void UpdateMetadataRecord_WithNoServiceLeavesAvailabilityUnknown()
+        {
+            LibraryServiceInfo library = StubService.ClientOfNoService();
+            Assert.False(library.UpdateMetadataRecord("<MD_Metadata xmlns=\"" + GMD_NAMESPACE + "\"/>"));
+            Assert.NotNull(library.Exception);
+            Assert.Equal(AvailabilityMode.UNKNOWN, library.LibraryServicePrefs.LibSvcAvailabilityMode);
+        }
+
+        [Fact]
+        public void EndUpdateRecordById_WithNoServiceReportsTheFailure()
+        {
+            int reported = 0;
+            LibraryServiceInfo library = StubService.ClientOfNoService(exception => reported++);
+            IAsyncResult update = library.BeginUpdateRecordById(Guid.NewGuid().ToString(), null, null);
+            Assert.False(library.EndUpdateRecordById(update));
+            Assert.NotNull(library.Exception);
+            Assert.Equal(1, reported);
+        }
     }
 }

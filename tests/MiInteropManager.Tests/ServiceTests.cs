@@ -104,5 +104,17 @@ namespace MiInteropManager.Tests
                 }
             }
         }
+
+        [Fact]
+        public void NoService_FailsAndReportsIt()
+        {
+            int reported = 0;
+            LibraryServiceInfo library = StubService.ClientOfNoService(exception => reported++);
+            Assert.False(library.CheckGetCapabilities());
+            Assert.NotNull(library.Exception);
+            Assert.Equal(1, reported);
+            Assert.Equal(string.Empty, library.ProductVersion);
+            Assert.False(library.IsMetadataEditingSupportedForCurrentVersion);
+        }
     }
 }

@@ -5,6 +5,10 @@ using System.Net;
 using System.Net.Sockets;
 using LibraryService;
 using TeltaTro.MiPro.LibraryServices;
+using Xunit;
+
+// The tests share CredentialManager.DefaultCredentialManager, whose cache is not thread-safe.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MiInteropManager.Tests
 {
@@ -35,6 +39,16 @@ namespace MiInteropManager.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// A client of a URL where nothing listens.
+        /// </summary>
+        public static LibraryServiceInfo ClientOfNoService(callback_OnException callback = null)
+        {
+            LibraryServiceInfo client = callback == null ? new LibraryServiceInfo() : new LibraryServiceInfo(callback);
+            client.DefLibServiceURL = "http://localhost:" + FreePort() + "/LibraryService/LibraryService";
+            return client;
         }
 
         /// <summary>
