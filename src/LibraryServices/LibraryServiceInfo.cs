@@ -156,6 +156,11 @@ namespace TeltaTro.MiPro.LibraryServices
                 {
                     return bRet;
                 }
+                // An https address, which ValidateLibURL accepts, needs transport security.
+                if (_EndPointAddress.Uri.Scheme == Uri.UriSchemeHttps)
+                {
+                    binding.Security.Mode = BasicHttpSecurityMode.Transport;
+                }
                 _LibraryService = new LibraryServiceInterfaceClient(binding, _EndPointAddress);
 
                 // The Authorization header must be ready before any call, because each call
@@ -1137,6 +1142,7 @@ namespace TeltaTro.MiPro.LibraryServices
         public IAsyncResult BeginUploadData(string TempZipFilePath, string LibraryUploadPath, System.AsyncCallback asyncCallback, Object tableUploadInfo)
         {
             IAsyncResult iAsyncResult = null;
+            FileStream zipFileStream = null;
             if (LibraryService != null)
             {
                 try
@@ -1145,9 +1151,9 @@ namespace TeltaTro.MiPro.LibraryServices
                     {
                         OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
                         LibraryService.InnerChannel.OperationTimeout = TimeSpan.MaxValue;
-                        // The stream is handed to the asynchronous send and is not closed by this
-                        // method.
-                        FileStream zipFileStream = new FileStream(TempZipFilePath, FileMode.Open);
+                        // The stream is handed to the asynchronous send; this method closes it
+                        // only when the send could not be started.
+                        zipFileStream = new FileStream(TempZipFilePath, FileMode.Open);
                         iAsyncResult = LibraryService.BeginuploadData(LibraryUploadPath, zipFileStream, asyncCallback, tableUploadInfo);
                         if (this.LibraryServicePrefs.LibSvcAvailabilityMode == AvailabilityMode.UNKNOWN)
                         {
@@ -1158,6 +1164,10 @@ namespace TeltaTro.MiPro.LibraryServices
                 catch (System.Exception exception)
                 {
                     iAsyncResult = null;
+                    if (zipFileStream != null)
+                    {
+                        zipFileStream.Close();
+                    }
                     OnException(exception);
                     if (LibraryService.State == CommunicationState.Faulted)
                     {
@@ -1178,23 +1188,26 @@ namespace TeltaTro.MiPro.LibraryServices
         public bool EndUploadData(IAsyncResult iAsyncResult)
         {
             bool bRet = false;
-            try
+            if (LibraryService != null)
             {
-                bRet = LibraryService.EnduploadData(iAsyncResult, out _InsertedRecords, out _UpdatedRecords, out _SkippedRecords);
-                // As with UploadData, zero inserted records turns a reported success into false.
-                if (_InsertedRecords < 1)
+                try
                 {
-                    //_Insert records count will be 0 when no tabs are updated
-                    bRet = false;
+                    bRet = LibraryService.EnduploadData(iAsyncResult, out _InsertedRecords, out _UpdatedRecords, out _SkippedRecords);
+                    // As with UploadData, zero inserted records turns a reported success into false.
+                    if (_InsertedRecords < 1)
+                    {
+                        //_Insert records count will be 0 when no tabs are updated
+                        bRet = false;
+                    }
                 }
-            }
-            catch (System.Exception exception)
-            {
-                iAsyncResult = null;
-                OnException(exception);
-                if (LibraryService.State == CommunicationState.Faulted)
+                catch (System.Exception exception)
                 {
-                    CloseLibraryServiceClient();
+                    iAsyncResult = null;
+                    OnException(exception);
+                    if (LibraryService.State == CommunicationState.Faulted)
+                    {
+                        CloseLibraryServiceClient();
+                    }
                 }
             }
             return bRet;

@@ -115,6 +115,11 @@ namespace MiInteropManager.Tests
             Assert.Equal(1, reported);
             Assert.Equal(string.Empty, library.ProductVersion);
             Assert.False(library.IsMetadataEditingSupportedForCurrentVersion);
+
+            // An https address is called as one, and fails only for want of a service.
+            library.DefLibServiceURL = "https://localhost:" + StubService.FreePort() + "/LibraryService/LibraryService";
+            Assert.False(library.CheckGetCapabilities());
+            Assert.IsAssignableFrom<System.ServiceModel.CommunicationException>(library.Exception);
         }
     }
 }
