@@ -198,9 +198,9 @@ namespace TeltaTro.MiPro.LibraryServices
                 int iTimeout = _LibraryServicePrefs.LibSvcAuthenticationTimeOut / 1000;
 
                 this.LibSrvcCredentialManager.Authenticate(System.IntPtr.Zero, CheckUri, iTimeout, iTimeout, false);
-                System.Net.NetworkCredential tmp = this.LibSrvcCredentialManager.Credentials.GetCredential(new Uri(CheckUri.Scheme + "://" + CheckUri.Authority), "Basic");
+                System.Net.NetworkCredential credential = this.LibSrvcCredentialManager.Credentials.GetCredential(new Uri(CheckUri.Scheme + "://" + CheckUri.Authority), "Basic");
 
-                if (tmp != null)
+                if (credential != null)
                 {
                     if (httpRequestProperty == null)
                     {
@@ -208,7 +208,7 @@ namespace TeltaTro.MiPro.LibraryServices
                     }
                     // HTTP Basic: base64 of the ASCII bytes of "user:password". Non-ASCII
                     // characters become '?' with ASCII encoding.
-                    httpRequestProperty.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(tmp.UserName + ":" + tmp.Password));
+                    httpRequestProperty.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(credential.UserName + ":" + credential.Password));
                 }
                 else
                 {
@@ -451,8 +451,8 @@ namespace TeltaTro.MiPro.LibraryServices
 
             // System.Version needs two to four numeric parts. A one-part or non-numeric server
             // version throws here, and the getters that call this method have no catch around it.
-            Version libsrvcversioninfo = new Version(sActualLibSvcVersion);
-            this._ProductVersion = libsrvcversioninfo.Major + "." + libsrvcversioninfo.Minor;
+            Version libSvcVersionInfo = new Version(sActualLibSvcVersion);
+            this._ProductVersion = libSvcVersionInfo.Major + "." + libSvcVersionInfo.Minor;
         }
 
         private void UpdateLibraryServiceSpecificAttributes()
@@ -487,18 +487,18 @@ namespace TeltaTro.MiPro.LibraryServices
             try
             {
                 char[] splitter = { '.' };
-                string[] temp = LibraryServiceInfo.MIMANAGER_MIN_VERSION_SUPPORTING_METADATA_EDITING.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
-                int iMinMajor = int.Parse(temp[0]);
-                int iMinMinor = int.Parse(temp[1]);
+                string[] versionParts = LibraryServiceInfo.MIMANAGER_MIN_VERSION_SUPPORTING_METADATA_EDITING.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
+                int iMinMajor = int.Parse(versionParts[0]);
+                int iMinMinor = int.Parse(versionParts[1]);
                 
-                temp = LibraryServiceInfo.MIMANAGER_MAX_VERSION_SUPPORTING_METADATA_EDITING.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
-                int iMaxMajor = int.Parse(temp[0]);
-                int iMaxMinor = int.Parse(temp[1]);
+                versionParts = LibraryServiceInfo.MIMANAGER_MAX_VERSION_SUPPORTING_METADATA_EDITING.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
+                int iMaxMajor = int.Parse(versionParts[0]);
+                int iMaxMinor = int.Parse(versionParts[1]);
 
                 // Leading zeros are harmless: int.Parse("01") gives 1.
-                temp = _version.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
-                int iMajor = int.Parse(temp[0]);
-                int iMinor = int.Parse(temp[1]);
+                versionParts = _version.Split(splitter, System.StringSplitOptions.RemoveEmptyEntries);
+                int iMajor = int.Parse(versionParts[0]);
+                int iMinor = int.Parse(versionParts[1]);
 
                 // Both bounds share major 1 (from "01.00.17920" and "01.04"), so the minor must
                 // fall in 0..4. For example "01.03.2" is accepted, "01.05" is not, and "02.00"
@@ -970,7 +970,7 @@ namespace TeltaTro.MiPro.LibraryServices
         public Record GetRecord(string MetadataId)
         {
             Exception = null;
-            Record Mr = null;
+            Record record = null;
             if (LibraryService != null)
             {
                 try
@@ -982,12 +982,12 @@ namespace TeltaTro.MiPro.LibraryServices
                         getRecordRequest.GUID = MetadataId;
                         LibraryService.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(_LibraryServicePrefs.LibSvcRequestTimeOut);
                         GetRecordResponse response = LibraryService.getRecord(getRecordRequest);
-                        Mr = response.Record;
+                        record = response.Record;
                         if (this.LibraryServicePrefs.LibSvcAvailabilityMode == AvailabilityMode.UNKNOWN)
                         {
                             this.LibraryServicePrefs.LibSvcAvailabilityMode = AvailabilityMode.AVAILABLE;
                         }
-                        return Mr;
+                        return record;
                     }
                 }
                 catch (System.Exception exception)
@@ -999,7 +999,7 @@ namespace TeltaTro.MiPro.LibraryServices
                     }
                 }
             }
-            return Mr;
+            return record;
         }
 
         /// <summary>
