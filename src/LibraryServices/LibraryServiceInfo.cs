@@ -737,8 +737,7 @@ namespace TeltaTro.MiPro.LibraryServices
                                 // A missing record is raised as a fault so that it is reported
                                 // through OnException and the Exception property like a service
                                 // error.
-                                FaultException<TeltaTroManagerException> fault = new FaultException<TeltaTroManagerException>(new TeltaTroManagerException(), EXCEPTION_PATH_RECORDMISSING);
-                                throw fault;
+                                throw new FaultException<TeltaTroManagerException>(new TeltaTroManagerException(), EXCEPTION_PATH_RECORDMISSING);
                             }
                             else
                             {
@@ -780,15 +779,13 @@ namespace TeltaTro.MiPro.LibraryServices
                 XmlNodeList list = root.GetElementsByTagName(sTag, root.NamespaceURI);
                 if (list != null && list.Count > 0)
                 {
-                    XmlNode n = list[0];
-                    outputString = n.InnerText;
+                    outputString = list[0].InnerText;
                 }
                 else
                 {
                     // An absent tag is turned into a fault only to route it through OnException.
                     // The caller sees null.
-                    FaultException<TeltaTroManagerException> fault = new FaultException<TeltaTroManagerException>(new TeltaTroManagerException(), string.Format(EXCEPTION_XMLELEMENTMISSING, sTag));
-                    throw fault;
+                    throw new FaultException<TeltaTroManagerException>(new TeltaTroManagerException(), string.Format(EXCEPTION_XMLELEMENTMISSING, sTag));
                 }
             }
             catch (System.Exception exception)
